@@ -233,7 +233,7 @@ public class pubvar:MonoBehaviour {
     public static bool WantToLogut = false;
     
 
-	public static int myinttmp = 0;
+	public static int myinttmp = TotalNumVoc + 1;
 
 	/////////////////
 
