@@ -189,10 +189,10 @@ public class pubvar:MonoBehaviour {
 	public static int[] grphScores = new int[7];
     #endregion
     #region  if 放置各項網域連線字串
-    public static string serverBaseAddr   = "http://www.vocab-tw.example";
-	public static string serverBaseAddrSC = "http://www.vocab-cn.example/portal2";
-	public static string HelpBaseAddr     = "http://help.vocab.example/directions/directions2-cht.php";//使用者指引
-	public static string HelpBaseAddrSC   = "http://help.vocab.example/directions/directions2-chs.php";//使用者指引
+    public static string serverBaseAddr   = "https://www.vocab-tw.example";
+	public static string serverBaseAddrSC = "https://www.vocab-cn.example/portal2";
+	public static string HelpBaseAddr     = "https://help.vocab.example/directions/directions2-cht.php";//使用者指引
+	public static string HelpBaseAddrSC   = "https://help.vocab.example/directions/directions2-chs.php";//使用者指引
 	public static string serverAddr  =serverBaseAddr+"/VQScore010"; // 父類別名
 	public static string LoginURL     = serverBaseAddr+"/testing/loginget5th.php";
 	public static string LoginURL2    = serverBaseAddr+"/VQScore/getdatetime.php";
@@ -2100,7 +2100,7 @@ public class pubvar:MonoBehaviour {
 			#region  // 挑出指定的目標項
 			if (myint > 2000) {
 				do {
-					j = Random.Range (1, myint - 1);// int，不含最大值
+					j = Random.Range (1, myint);// int，不含最大值
 					if (pk && mydic.avoiditems [j] != string.Empty) {
 						mydic.xused [j] = true;
 					}
@@ -2111,9 +2111,9 @@ public class pubvar:MonoBehaviour {
 				} while (mydic.xused [j] == true); //檢查該項是否被挑過，挑到沒被挑過的就停
 			} else {
 				do {
-                    j = Random.Range (1, myint - 1);
+                    j = Random.Range (1, myint);
                     if (pk && mydic.avoiditems [j] != string.Empty) {
-						mydic.xused [j] = true;
+						mydic.xtxused [j] = testnum;
 					}
 					if (mydic.engword [j].Length < 6 || mydic.engword[j] == mydic.engword[j].ToUpper()) {
 						mydic.xtxused [j] = testnum;
@@ -2132,17 +2132,17 @@ public class pubvar:MonoBehaviour {
 			targetAvoidStr = mydic.avoiditems [j];
 			if (!pk) {
 				do {
-					j = Random.Range (1, myint - 1);
+					j = Random.Range (1, myint);
 				} while (myoptions [0] == j || targetAvoidStr.Contains(mydic.engword[j]));
 				myoptions [1] = j;
 
 				do {
-					j = Random.Range (1, myint - 1);
+					j = Random.Range (1, myint);
 				} while (myoptions [0] == j || myoptions [1] == j || targetAvoidStr.Contains(mydic.engword[j]));
 				myoptions [2] = j;
 
 				do {
-					j = Random.Range (1, myint - 1);
+					j = Random.Range (1, myint);
 				} while (myoptions [0] == j || myoptions [1] == j || myoptions [2] == j || targetAvoidStr.Contains(mydic.engword[j]));
 				myoptions [3] = j;
 
@@ -2317,8 +2317,9 @@ public class pubvar:MonoBehaviour {
 			yield return www4;
 			if(www4.error!=null){
 				myMsg = StrTable[88];
-			} 
-			yusedQtyFlag = 1;
+			} else {
+				yusedQtyFlag = 1;
+			}
 		}
 	}
     #endregion

@@ -7,8 +7,8 @@ using Xunit;
 
 public class LogoutReportTests : SceneTest, IDisposable
 {
-    static readonly string logoutPage = new Uri(pubvar.LogoutURL).AbsolutePath;
-    static readonly string saveCertPage = new Uri(pubvar.saveCertURL).AbsolutePath;
+    static readonly Uri logoutPage = new Uri(pubvar.LogoutURL);
+    static readonly Uri saveCertPage = new Uri(pubvar.saveCertURL);
     readonly Site site = new Site(FreePort());
 
     public LogoutReportTests()
@@ -41,8 +41,8 @@ public class LogoutReportTests : SceneTest, IDisposable
     // The setting that points pubvar's two pages at another site.
     static void PointAt(string address)
     {
-        pubvar.LogoutURL = address + logoutPage;
-        pubvar.saveCertURL = address + saveCertPage;
+        pubvar.LogoutURL = address + logoutPage.AbsolutePath;
+        pubvar.saveCertURL = address + saveCertPage.AbsolutePath;
     }
 
     // As the engine runs a coroutine: each yielded request is done, so step on to its end.
@@ -56,6 +56,8 @@ public class LogoutReportTests : SceneTest, IDisposable
     [Fact]
     public void LoginOnline_ReportsTheOnlineStateEachTimeAndTheCountOnce()
     {
+        Assert.Equal(Uri.UriSchemeHttps, logoutPage.Scheme);
+        Assert.Equal(Uri.UriSchemeHttps, saveCertPage.Scheme);
         RunToEnd(pv.LoginOnline("0"));
 
         var online = site.Online["amy.lin@school.example"];
@@ -88,6 +90,6 @@ public class LogoutReportTests : SceneTest, IDisposable
         RunToEnd(pv.LoginOnline("0"));
         Assert.False(pubvar.WantToLogut);
         Assert.Equal(pubvar.StrTable[88], pubvar.myMsg);
-        Assert.Equal(1, pubvar.yusedQtyFlag);
+        Assert.Equal(0, pubvar.yusedQtyFlag);
     }
 }

@@ -69,6 +69,7 @@ public class TestItemsTests : SceneTest
         {
             Assert.True(pv.GenItems(true, 3));
             Assert.True(targets.Add(pubvar.myoptions[0]));
+            Assert.Equal("", pubvar.mydic.avoiditems[pubvar.myoptions[0]]);
             Assert.Equal(untouched.Skip(1), pubvar.myoptions.Skip(1));
         }
         Assert.False(pv.GenItems(true, 3));
