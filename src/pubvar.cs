@@ -2296,10 +2296,10 @@ public class pubvar:MonoBehaviour {
 	}
 	#endregion
 	#region // 登入與登出的處理
-	public IEnumerator LoginOnline(string tmp) {
+	public IEnumerator LoginOnline(string online) {
 		WWWForm form3 = new WWWForm ();
 		form3.AddField ("email", stringOfEmail);
-		form3.AddField ("online", tmp);
+		form3.AddField ("online", online);
 		form3.AddField ("chknum", checksum.ToString());
 		form3.AddField ("usedDate", myServerDate);
 		WWW www3 = new WWW (LogoutURL, form3);  // LogoutURL
@@ -2371,20 +2371,20 @@ public class pubvar:MonoBehaviour {
     public static void TheXitem(int x,int y,GUIStyle guiStyle){
 		guiStyle.fontSize = 36;
 		guiStyle.alignment = TextAnchor.UpperLeft;
-		GUI.Label (new Rect (deltaW + x, y, 250, 36), StrTable [45] + "<color=blue>" + xitem + "</color>" + StrTable[87]+"", guiStyle);
+		GUI.Label (new Rect (deltaW + x, y, 250, 36), StrTable [45] + "<color=blue>" + xitem + "</color>" + StrTable[87], guiStyle);
 	}
     #endregion
     #region // 顯示這一項測驗的對與錯的項目
-    public static void rightAndwrong(int x, int y, int testnum, int tmp, GUIStyle guiStyle) {
+    public static void rightAndwrong(int x, int y, int testnum, int pickIndex, GUIStyle guiStyle) {
 		string result;
 		int fsize = 36;
-		if (mypick.youranswer[tmp] != null) {
+		if (mypick.youranswer[pickIndex] != null) {
 			guiStyle.fontSize = fsize;
 			guiStyle.wordWrap = true;
 			guiStyle.alignment = TextAnchor.UpperLeft;
 			guiStyle.richText = true;
 			result = StrTable [47];
-			if (mypick.rightwrong [tmp]) {
+			if (mypick.rightwrong [pickIndex]) {
 				result += "<color=blue>" + StrTable [48];
 			} else {
 				result += "<color=red>" + StrTable [49];
@@ -2395,62 +2395,62 @@ public class pubvar:MonoBehaviour {
 				result = string.Empty;
 				// 中文意思欄
 				guiStyle.normal.textColor = mycolor6;
-				guiStyle.fontSize = (dynamicfontsize(mypick.youranswer [tmp]) < dynamicfontsize(xoopt1))?dynamicfontsize(mypick.youranswer [tmp]):dynamicfontsize(xoopt1);
+				guiStyle.fontSize = (dynamicfontsize(mypick.youranswer [pickIndex]) < dynamicfontsize(xoopt1))?dynamicfontsize(mypick.youranswer [pickIndex]):dynamicfontsize(xoopt1);
                 GUI.Label(new Rect (deltaW + x + guiStyle.fontSize * 2, y + fsize + 10, baseW - (x+40), guiStyle.fontSize), StrTable [50] + "<color=blue>" + xoopt1 + "</color>", guiStyle);
 				result = StrTable [51];
-				if (mypick.rightwrong [tmp]) {
-					result += "<color=blue>" + mypick.youranswer [tmp] + "</color>";
+				if (mypick.rightwrong [pickIndex]) {
+					result += "<color=blue>" + mypick.youranswer [pickIndex] + "</color>";
 				} else {
 					int j;
 					int r = 0;
 					int s = 0;
 					guiStyle.richText = true;
-					string wront = mypick.youranswer [tmp];
+					string wrong = mypick.youranswer [pickIndex];
 					string right = xoopt1;
 					r = right.Length;
-					s = wront.Length;
+					s = wrong.Length;
 					if (r == s) {
 						for (j = 0; j < r; j++) {
-							if (right [j] == wront [j]) {
-								result = result + wront [j];
+							if (right [j] == wrong [j]) {
+								result = result + wrong [j];
 							} else {
-								result = result + "<color=red>" + wront [j];
+								result = result + "<color=red>" + wrong [j];
 								break;
 							}
 						}
 						if (j < r) {
-							result = result + wront.Substring (j + 1, r - j - 1) + "</color>";
+							result = result + wrong.Substring (j + 1, r - j - 1) + "</color>";
 						}
 					} 
 					if (r > s) { 
 						for (j = 0; j < s; j++) {
-							if (right [j] == wront [j]) {
-								result = result + wront [j];
+							if (right [j] == wrong [j]) {
+								result = result + wrong [j];
 							} else {
-								result = result + "<color=red>" + wront [j];
+								result = result + "<color=red>" + wrong [j];
 								break;
 							}
 						}
 						if (j < s) {
-							result = result + wront.Substring (j + 1, s - j - 1) + "</color>";
+							result = result + wrong.Substring (j + 1, s - j - 1) + "</color>";
 						}
 					} 
 					if (r < s) { 
 						for (j = 0; j < r; j++) {
-							if (right [j] == wront [j]) {
-								result = result + wront [j];
+							if (right [j] == wrong [j]) {
+								result = result + wrong [j];
 							} else {
-								result = result + "<color=red>" + wront [j];
+								result = result + "<color=red>" + wrong [j];
 								break;
 							}
 						}
 						if (j < r) {
-							result = result + wront.Substring (j + 1, s - j - 1) + "</color>"; //s-1:錯誤多出來的長度	
+							result = result + wrong.Substring (j + 1, s - j - 1) + "</color>"; //s-1:錯誤多出來的長度	
 						} else {//黑: 左側對的 紅色: 右側對的 
-							if (wront.Substring (j, 1) == " ") {//黑: 左側對的 空白: 錯誤多出來的長度 紅色: 右側對的 
-								result = result + "<color=red>" + "@" + wront.Substring (j + 1, s - j - 1) + "</color>"; //s-1:錯誤多出來的長度	
+							if (wrong.Substring (j, 1) == " ") {//黑: 左側對的 空白: 錯誤多出來的長度 紅色: 右側對的 
+								result = result + "<color=red>" + "@" + wrong.Substring (j + 1, s - j - 1) + "</color>"; //s-1:錯誤多出來的長度	
 							} else {//黑: 左側對的 紅色: 右側對的 
-								result = result + "<color=red>" + wront.Substring (j, s - j) + "</color>"; //s-1:錯誤多出來的長度	
+								result = result + "<color=red>" + wrong.Substring (j, s - j) + "</color>"; //s-1:錯誤多出來的長度	
 							}
 						}
 					}
@@ -2460,14 +2460,14 @@ public class pubvar:MonoBehaviour {
 				guiStyle.fontSize = fsize;
 			} else {
 				guiStyle.normal.textColor=mycolor6;
-				result = (result + StrTable [50] + "<color=blue>" + mypick.tx[tmp] + "</color>");
+				result = (result + StrTable [50] + "<color=blue>" + mypick.tx[pickIndex] + "</color>");
 				result += (", " + StrTable[51]);
-				if (mypick.rightwrong [tmp]) {
+				if (mypick.rightwrong [pickIndex]) {
 					result += "<color=blue>";
 				} else {
 					result += "<color=red>";
 				}
-				GUI.Label(new Rect (deltaW + x, y, baseW, fsize),result + mypick.youranswer[tmp] + "</color>", guiStyle);
+				GUI.Label(new Rect (deltaW + x, y, baseW, fsize),result + mypick.youranswer[pickIndex] + "</color>", guiStyle);
 			}
 		}
 	}
@@ -2486,14 +2486,14 @@ public class pubvar:MonoBehaviour {
 			if (testnum == 6) {//最後一回合
 				result = StrTable [43];
 			} else {
-				bool bln = false;
+				bool hasNextTest = false;
 				for (int k = testnum + 1; k <= 6; k++) {//檢查還有沒有下一回合
 					if (toggleTxt [k] == true) {//那就繼續下一回合
-						bln = true;
+						hasNextTest = true;
 						break;
 					}
 				}
-				if (bln) {//是否要顯示看成績
+				if (hasNextTest) {//是否要顯示看成績
 					result = StrTable [42];
 				} else {//沒有下一回合應該要顯示看成績
 					result = StrTable [43];
